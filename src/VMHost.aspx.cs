@@ -8,6 +8,9 @@ using Telerik.Web.UI;
 
 public partial class View_Page_ResourceManage_VMHost : System.Web.UI.Page
 {
+    private VMHostController controller = new VMHostController();
+    private string[] collection;
+
     /// <summary>
     /// Runs on every request, postbacks included, so the host list is reloaded each time.
     /// </summary>
@@ -22,7 +25,6 @@ public partial class View_Page_ResourceManage_VMHost : System.Web.UI.Page
         // Uses the collection that Page_Load filled, since Page_Load runs before grid events in
         // the same request.
         HostGrid.DataSource = collection;
-        HostGrid.Rebind();
     }
 
     protected void HostGrid_DeleteCommand(object sender, GridCommandEventArgs e)
